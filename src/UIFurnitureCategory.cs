@@ -1,0 +1,7 @@
+namespace Cultivate
+{
+    public class UIFurnitureCategory
+    {
+        public int CategoryID;
+    }
+}
